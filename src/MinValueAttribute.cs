@@ -7,6 +7,8 @@ namespace Febucci.Attributes
     /// </summary>
     public partial class MinValueAttribute: PropertyAttribute
     {
+        public float min;
+
         /// <summary>
         /// Int arguments convert to float, so one bound serves both int and float fields.
         /// </summary>
