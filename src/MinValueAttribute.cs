@@ -5,7 +5,7 @@ namespace Febucci.Attributes
     /// <summary>
     /// Gives the property a custom minimum value. Useful to make sure a float or int is always above zero
     /// </summary>
-    public partial class MinValueAttribute: PropertyAttribute
+    public class MinValueAttribute: PropertyAttribute
     {
         public float min;
 
